@@ -15,6 +15,7 @@ using System.Security.Policy;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Linq.Expressions;
 using System.Collections;
+using Microsoft.Samples.WindowsCe.Serial;
 #pragma warning disable 618
 
 

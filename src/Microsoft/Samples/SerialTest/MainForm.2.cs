@@ -425,7 +425,7 @@ namespace Microsoft.Samples.SerialTest
             // store 255. The index is stored as is, so the item order in the list must match the
             // stored values.
             if (comboBox_CURVA_F.SelectedIndex != -1)
-                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_CURVA_F.SelectedIndex;
+                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_F.SelectedIndex;
 
         }
 
@@ -445,7 +445,7 @@ namespace Microsoft.Samples.SerialTest
                 maskedTextBox_DT_F.SelectAll();
                 int i = 35;//ADR32
                 if (comboBox_CURVA_F.SelectedIndex != -1)
-                    programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_CURVA_F.SelectedIndex;
+                    programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_F.SelectedIndex;
             }
             else
                 comboBox_CURVA_F.SelectedIndex = 1;
@@ -460,7 +460,7 @@ namespace Microsoft.Samples.SerialTest
         {
             int i = 42;//ADR33
             if (comboBox_CURVA_N.SelectedIndex != -1)
-                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_CURVA_N.SelectedIndex;
+                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_N.SelectedIndex;
 
         }
 
@@ -480,7 +480,7 @@ namespace Microsoft.Samples.SerialTest
                 maskedTextBox_DT_N.SelectAll();
                 int i = 42;//ADR33
                 if (comboBox_CURVA_N.SelectedIndex != -1)
-                    programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_CURVA_N.SelectedIndex;
+                    programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_N.SelectedIndex;
             }
             else
                 comboBox_CURVA_N.SelectedIndex = 1;
@@ -746,7 +746,7 @@ namespace Microsoft.Samples.SerialTest
 
             int i = 98;//ADR49
             if (comboBox_BPS.SelectedIndex != -1)
-                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_BPS.SelectedIndex;
+                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_BPS.SelectedIndex;
 
         }
 
@@ -759,7 +759,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 int i = 98;//ADR49
                 if (comboBox_BPS.SelectedIndex != -1)
-                    programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_BPS.SelectedIndex;
+                    programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_BPS.SelectedIndex;
             }
             else
                 comboBox_BPS.SelectedIndex = 1;
@@ -816,7 +816,7 @@ namespace Microsoft.Samples.SerialTest
 
             int i = 112;//ADR50
             if (comboBox_StopBit.SelectedIndex != -1)
-                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_StopBit.SelectedIndex;
+                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_StopBit.SelectedIndex;
 
         }
 
@@ -829,7 +829,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 int i = 112;//ADR50
                 if (comboBox_StopBit.SelectedIndex != -1)
-                    programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_StopBit.SelectedIndex;
+                    programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_StopBit.SelectedIndex;
             }
             else
                 comboBox_StopBit.SelectedIndex = 1;
@@ -848,16 +848,16 @@ namespace Microsoft.Samples.SerialTest
             // Bit 0 of the byte after the row's offset is the enable flag. 254 clears only that
             // bit and keeps the other seven.
             if (checkBox_Prog_Hbl.CheckState == System.Windows.Forms.CheckState.Checked)
-                programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] |= 1;
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] |= 1;
             else
-                programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] &= 254;
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] &= 254;
 
             // Rebuilds the 16-bit register with the byte at the offset as the high half. High 1
             // and low 3 give 259; clearing the flag gives 258. The result only lands in
             // tmp_string.
-            temp_float = programacao_reg[registro_atributo[indice_do_atributo + 2]];
+            temp_float = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
             temp_float *= 256;
-            temp_float += programacao_reg[registro_atributo[indice_do_atributo + 2] + 1];
+            temp_float += programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
 
             convert_data_to_string1(temp_float);
         }

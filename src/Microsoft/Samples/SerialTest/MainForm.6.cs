@@ -41,11 +41,11 @@ namespace Microsoft.Samples.SerialTest
             // The entry at index+2 of medidas_atributo_6104 is the offset of the register in
             // medidas_reg_6104. +0 selects its first byte and +1 its second. Here each mask tests
             // one flag, painting red when set and white when clear.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil64.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil64.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil64.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil65.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil65.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil65.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil67.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil67.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil67.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             
             // REG114 - TX 37-6 - Identificador do relé e versão
@@ -58,17 +58,17 @@ namespace Microsoft.Samples.SerialTest
 
             // Reg 121 - Coils referentes as bandeirolas de estados (66/29/80/27/62/58/RR)
             indice_do_atributo = 175;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button13.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button13.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button13.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button14.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button14.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button14.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button15.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button15.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button15.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button25.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button25.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button25.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             // A set bit shows the breaker as ABERTO (green) and a clear bit as FECHADO (red). The
             // entry 305 check further down can still blank both markers.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
             {
                 button_coil42A.Image = SerialURP_CP.Properties.Resources.quadrado_verde;
                 button_coil42F.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
@@ -85,7 +85,7 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 225;
             // Bit 0x80 of the first byte of entry 225 switches input XB1 between its 52a role and
             // its blocking role. It also decides which labels and markers are shown with it.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x80) == 0x80)
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x80) == 0x80)
             {
                 label281.Text = "XB1 - 52a"; //"XB1 - 52a";
                 // String == compares ordinally, so the product name must match exactly, including
@@ -122,20 +122,20 @@ namespace Microsoft.Samples.SerialTest
 
             // Reg 120 - Coils referentes as bandeirolas de estados (79/AUX A/AUX B/AUX C/AUX D/85A/com espaço 50BF)
             indice_do_atributo = 175;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil_56.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil_56.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil_56.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil_57.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil_57.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil_57.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil_58.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil_58.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil_58.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_coil_59.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_coil_59.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil_59.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
 
             // Reg 120 - Coils referentes as bandeirolas de estados (27BS1/27BS2/que size?/51P/51N/51Q)
             indice_do_atributo = 175;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button28.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button28.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button28.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button26.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button26.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button26.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
 
             //O estado do disjuntor (Variável do estado) é obtido em tempo real, ou seja, não bloqueia o relé.
@@ -145,8 +145,8 @@ namespace Microsoft.Samples.SerialTest
                 // indice_do_atributo is still 175 from the Reg 120 block. For "7104P-5", either
                 // bit 0x80 of the second byte or bit 0x02 of the first byte lights the single 51
                 // marker, and button_saida_50 is not touched on this path.
-                if (((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) || 
-                    ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02))
+                if (((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) || 
+                    ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02))
                 {
                     button_saida_51.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
                 }
@@ -159,7 +159,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 // On the other products the two bits drive separate markers: 51 from the second
                 // byte and 50 from the first.
-                if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
+                if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
                 {
                     button_saida_51.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
                 }
@@ -167,7 +167,7 @@ namespace Microsoft.Samples.SerialTest
                 {
                     button_saida_51.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
                 }
-                if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02)
+                if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02)
                 {
                     button_saida_50.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
                 }
@@ -224,37 +224,37 @@ namespace Microsoft.Samples.SerialTest
 
             // Reg 130 - Bandeirolas (-/ZLC/SOFT/69/81R/81O/81U/SIST)
             indice_do_atributo = 225;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil16_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button_coil16_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil16_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil17_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button_coil17_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil17_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button_coil18_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button_coil18_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil18_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil19_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_coil19_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil19_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_coil20_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_coil20_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil20_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button_coil21_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button_coil21_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil21_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button_coil22_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button_coil22_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil22_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) button_coil23_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) button_coil23_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil23_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x01) == 0x01) button_coil24_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x01) == 0x01) button_coil24_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil24_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02) button_coil25_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02) button_coil25_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil25_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x04) == 0x04) button_coil26_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x04) == 0x04) button_coil26_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil26_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button_coil27_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button_coil27_6104.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_coil27_6104.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button5.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button5.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button5.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button6.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button6.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button6.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button7.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button7.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button7.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x80) == 0x80) button30.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x80) == 0x80) button30.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button30.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
 
             // Reg 131 - Registro da temperatura (temperatura da CPU)
@@ -306,37 +306,37 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 295;
             // Entry 295 serves two groups of flags: its second byte here, and its first byte in
             // the Reg 146 checks below. Those checks run without changing indice_do_atributo.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button19.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x01) == 0x01) button19.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button19.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button20.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x02) == 0x02) button20.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button20.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button21.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button21.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button21.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button18.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button18.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button18.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button8.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button8.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button8.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button9.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20) button9.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button9.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button10.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40) button10.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button10.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) button4.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x80) == 0x80) button4.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button4.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
 
             //Reg 146 - Supervisão do tempo na comunicação (CYL_O/T_PM/DS_WARN/Res/CYL_O/BCLCLK/BCLEXT/LINK)
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x01) == 0x01) button17.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x01) == 0x01) button17.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button17.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02) button22.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x02) == 0x02) button22.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button22.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x04) == 0x04) button23.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x04) == 0x04) button23.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button23.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button11.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x08) == 0x08) button11.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button11.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button12.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x10) == 0x10) button12.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button12.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button16.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x20) == 0x20) button16.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button16.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button24.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 0] & 0x40) == 0x40) button24.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button24.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
 
             // Reg 147 - Tensão de alimentação do cartão TP
@@ -349,12 +349,12 @@ namespace Microsoft.Samples.SerialTest
             // The second byte of entry 305 holds these flags: 0x04 TP failure, 0x20 button32, 0x40
             // button31, 0x08 86I, 0x10 86V. The repeated assignments of 305 leave the index
             // unchanged.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button_FALHA_TP.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x04) == 0x04) button_FALHA_TP.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_FALHA_TP.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             indice_do_atributo = 305;
             // button31 and button32 get their colour here whether or not the entry 225 check made
             // them visible, so the colour is current when they are shown.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
             {
                 button32.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             }
@@ -363,7 +363,7 @@ namespace Microsoft.Samples.SerialTest
             // This block must stay after the entry 175 breaker check. When bit 0x40 of entry 305
             // is set, it repaints both breaker markers white and clears the ABERTO/FECHADO labels
             // set earlier in the same pass.
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
             {
                 button31.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
                 button_coil42A.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
@@ -373,10 +373,10 @@ namespace Microsoft.Samples.SerialTest
             }
             else button31.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             indice_do_atributo = 305;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_86I.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x08) == 0x08) button_86I.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_86I.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             indice_do_atributo = 305;
-            if ((medidas_reg_6104[medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_86V.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
+            if ((medidas_reg_6104[(int)medidas_atributo_6104[indice_do_atributo + 2] + 1] & 0x10) == 0x10) button_86V.Image = SerialURP_CP.Properties.Resources.quadrado_vermelho;
             else button_86V.Image = SerialURP_CP.Properties.Resources.quadrado_branco;
             
             // The XB4 caption follows the local checkbox, not a relay flag.

@@ -435,11 +435,11 @@ namespace Microsoft.Samples.SerialTest
             int j = indice_do_atributo + 2;
             if (checkBox_B27.Checked == true)
             {
-                programacao_reg[registro_atributo[j]] = 1;
+                programacao_reg[(int)registro_atributo[j]] = 1;
             }
             else
             {
-                programacao_reg[registro_atributo[j]] = 0;
+                programacao_reg[(int)registro_atributo[j]] = 0;
             }
         }
 
@@ -452,11 +452,11 @@ namespace Microsoft.Samples.SerialTest
             int j = indice_do_atributo + 2;
             if (checkBox_27_0.Checked == true)
             {
-                programacao_reg[registro_atributo[j]] = 1;
+                programacao_reg[(int)registro_atributo[j]] = 1;
             }
             else
             {
-                programacao_reg[registro_atributo[j]] = 0;
+                programacao_reg[(int)registro_atributo[j]] = 0;
             }
 
 
@@ -470,7 +470,7 @@ namespace Microsoft.Samples.SerialTest
 
             int j = indice + 2;
             if (comboBox_86.SelectedIndex != -1)
-                programacao_reg[registro_atributo[j]] = (byte)comboBox_86.SelectedIndex;
+                programacao_reg[(int)registro_atributo[j]] = (byte)comboBox_86.SelectedIndex;
         }
 
         private void GerarGrafico()

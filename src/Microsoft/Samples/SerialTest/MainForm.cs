@@ -201,6 +201,23 @@ namespace Microsoft.Samples.SerialTest
         public bool piscar = false;
         public bool medindo_tempo = false;
 
+        public Serial_modbus modbus;
+        public float temp_float, tipo_float, versao_float, rtc_float, rtc_gs_float, rtp_float;
+        public double temp_double;
+        public int indice_do_atributo, temp_point, revisao_arquivo, tentativas_counter, tentativas_prog;
+        public int timer_ciclico, read_timeout, rele_address, tempo_termo_de_responsabilidade, comboBox_select;
+        public byte ptr_buffer;
+        private TreeView treeViewWithToolTips;
+
+        // Multiplier kinds, slot +4 of a registro_atributo row.
+        public const int NO_MULT = 10;
+        public const int RTC_INDICE_6104 = 27;
+        public const int RTC_GS_INDICE_6104 = 53;
+        public const int RTP_INDICE_6104 = 49;
+        public const int RTC_x1x10 = 22;
+        // normaliza_valor_frac_4_1 packs the value times 16.
+        public const int FRAC_6 = 16;
+
         /// <summary>
         /// InitializeComponent creates the designer-made controls, so no control on the form may be
         /// used before it returns.
