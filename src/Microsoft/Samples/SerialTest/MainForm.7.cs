@@ -153,10 +153,6 @@ namespace Microsoft.Samples.SerialTest
                     groupBox_TC_N.Visible = false;
                     groupBox_frequencia_config.Visible = false;
                     groupBox_frequencia_medicao.Visible = false;
-                    // After this Remove the list is one shorter, so index 4 on the next line
-                    // refers to what was index 5 before.
-                    treeView1.Nodes[0].Nodes[1].Nodes[1].Remove();
-                    treeView1.Nodes[0].Nodes[1].Nodes[4].Remove();
 				}
                 else
                 {
@@ -177,8 +173,6 @@ namespace Microsoft.Samples.SerialTest
                     {
                         groupBox_frequencia_config.Visible = false;
                         groupBox_frequencia_medicao.Visible = false;
-                        treeView1.Nodes[0].Nodes[1].Nodes[3].Remove();
-                        treeView1.Nodes[0].Nodes[1].Nodes[4].Remove();
                     }
                 }
                 label_86.Visible = false;
