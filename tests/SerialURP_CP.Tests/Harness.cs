@@ -99,6 +99,22 @@ namespace SerialURP_CP.Tests
             });
         }
 
+        /// <summary>
+        /// Types the text and raises TypeValidationCompleted through the delegate the control
+        /// holds, since Mono's MaskedTextBox never raises it.
+        /// </summary>
+        public void Validate(string box, string text)
+        {
+            Ui(() =>
+            {
+                var control = Get<MaskedTextBox>(box);
+                control.Text = text;
+                object key = typeof(MaskedTextBox).GetField("TypeValidationCompletedEvent", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                var events = (System.ComponentModel.EventHandlerList)typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
+                ((TypeValidationEventHandler)events[key]).Invoke(control, new TypeValidationEventArgs(typeof(decimal), true, text, ""));
+            });
+        }
+
         public string Message { get { return Text("textBox_mensagens"); } }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
