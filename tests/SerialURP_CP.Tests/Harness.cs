@@ -115,6 +115,28 @@ namespace SerialURP_CP.Tests
             });
         }
 
+        /// <summary>
+        /// Clicks the control, and when its file dialog opens, types the path into the dialog's
+        /// file name box and presses Open or Save.
+        /// </summary>
+        public void ClickAndChooseFile(string control, string path)
+        {
+            var timer = Ui(() => new System.Windows.Forms.Timer { Interval = 100 });
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "DialogForm");
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                var names = dialog.Controls.OfType<ComboBox>().Where(box => box.GetType() == typeof(ComboBox) && !box.Text.Contains("(*.rcf)")).ToList();
+                names.Single().Text = path;
+                dialog.Controls.OfType<Button>().Single(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+            };
+            Ui(() => timer.Start());
+            Click(control);
+            Ui(() => timer.Dispose());
+        }
+
         public string Message { get { return Text("textBox_mensagens"); } }
 
         public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
