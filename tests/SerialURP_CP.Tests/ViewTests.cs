@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Xunit;
+
+namespace SerialURP_CP.Tests
+{
+    public class ViewTests
+    {
+        [Fact]
+        public void TheCurvesAreDrawnFromTheSettingsAndTheCurveInputs()
+        {
+            using (var program = new Program())
+            {
+                program.AcceptTerms();
+                string path = Path.Combine(program.Folder, "factory.rcf");
+                File.WriteAllBytes(path, (byte[])Program.Resource("padrao_fabrica_5A_default_10_32"));
+                program.ClickAndChooseFile("button_ler_arquivo_icone", path);
+                Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_grafico_A_6104_7104"));
+
+                var chart = program.Get<Chart>("chart1");
+                // Neutral NI curve: pickup 10 A (0.5 x RTC 20), dial 0.5; first point at 1.05 x 1.02 x pickup.
+                DataPoint first = Program.Ui(() => chart.Series[0].Points[0]);
+                Assert.Equal(10.71, first.XValue, 2);
+                Assert.Equal(0.14 * 0.5 / (Math.Pow(1.05, 0.02) - 1), first.YValue, 2);
+                Assert.True(Program.Ui(() => chart.Series[1].Points.Count) > 2);
+                program.Enter("maskedTextBox_CORRENTE_MAG", "80");
+                Assert.Equal(80, Program.Ui(() => chart.Series[2].Points[0].XValue));
+                Assert.Equal(3, Program.Ui(() => program.Get<Chart>("chart2").Series[0].Points.Count));
+
+                using (var bitmap = Program.Ui(() =>
+                {
+                    var image = new Bitmap(chart.Width, chart.Height);
+                    chart.DrawToBitmap(image, new Rectangle(0, 0, chart.Width, chart.Height));
+                    return image;
+                }))
+                {
+                    bool blue = false;
+                    for (int x = 0; x < bitmap.Width && !blue; x++)
+                        for (int y = 0; y < bitmap.Height && !blue; y++)
+                            blue = bitmap.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb();
+                    Assert.True(blue);
+                }
+            }
+        }
+
+        [Fact]
+        public void TheThemeButtonsRepaintTheWindowEachWay()
+        {
+            using (var program = new Program())
+            {
+                program.AcceptTerms();
+                program.Click("radioButton_Tema_Escuro");
+                Assert.Equal(Color.FromArgb(64, 64, 64), Program.Ui(() => program.Form.BackColor));
+                Assert.Equal(Color.Gray, Program.Ui(() => program.Get<TreeView>("treeView1").BackColor));
+                program.Click("radioButton_Tema");
+                Assert.Equal(SystemColors.Control, Program.Ui(() => program.Form.BackColor));
+                Assert.Equal(SystemColors.ControlLight, Program.Ui(() => program.Get<TreeView>("treeView1").BackColor));
+            }
+        }
+
+        [Fact]
+        public void WithNoBrowserTheHelpPanelShowsAndItsXClosesIt()
+        {
+            using (var program = new Program())
+            {
+                Assert.False(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
+                program.Click("button_HELP_TC");
+                Assert.True(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
+                program.Click("button_x");
+                Assert.False(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
+            }
+        }
+    }
+}
