@@ -8,14 +8,33 @@ using System.Threading;
 namespace SerialURP_CP.Tests
 {
     /// <summary>
-    /// The relay stand-in on the far end of the serial link (tests/run starts the link), seeded
-    /// with the shipped seed plus any lines that override it.
+    /// A fresh serial link (a socat pty pair, so no bytes are left over from another test) and
+    /// the relay stand-in on its far end, seeded with the shipped seed plus any lines that
+    /// override it.
     /// </summary>
     public sealed class Relay : IDisposable
     {
         public const string ProgramPort = "/dev/ttyUSB7";
+        readonly Process link = StartLink();
         readonly Process process;
         readonly List<string> log = new List<string>();
+
+        public static Process StartLink()
+        {
+            File.Delete(ProgramPort);
+            File.Delete("/tmp/relay");
+            var socat = Process.Start(new ProcessStartInfo("socat", "pty,rawer,link=" + ProgramPort + " pty,rawer,link=/tmp/relay") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(ProgramPort) && File.Exists("/tmp/relay")); i++)
+                Thread.Sleep(50);
+            return socat;
+        }
+
+        public static void Stop(Process process)
+        {
+            if (!process.HasExited)
+                process.Kill();
+            process.WaitForExit();
+        }
 
         public Relay(int address = 1, params string[] seedLines)
         {
@@ -41,9 +60,8 @@ namespace SerialURP_CP.Tests
 
         public void Dispose()
         {
-            if (!process.HasExited)
-                process.Kill();
-            process.WaitForExit();
+            Stop(process);
+            Stop(link);
         }
     }
 }

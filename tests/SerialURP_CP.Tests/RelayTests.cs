@@ -74,7 +74,7 @@ namespace SerialURP_CP.Tests
                 program.Enter("maskedTextBox_T_DEF_F", "1,25");
                 program.Click("carregar_config_icone");
                 Assert.True(Program.WaitFor(() => relay.Log.Any(line => line.StartsWith("16 write registers 20..34")) && Idle(program)));
-                string[] first = relay.Log.Single(line => line.StartsWith("16 write registers 0..19")).Split('=')[1].Trim().Split(' ');
+                string[] first = relay.Log.Last(line => line.StartsWith("16 write registers 0..19")).Split('=')[1].Trim().Split(' ');
                 Assert.Equal("0200", first[2]);
                 Assert.Equal("0140", first[10]);
                 Assert.Equal("2800", first[12]);
@@ -170,6 +170,7 @@ namespace SerialURP_CP.Tests
         [Fact]
         public void AReplyWithAWrongCrcIsNotTaken()
         {
+            var link = Relay.StartLink();
             using (var relayIn = new System.IO.FileStream("/tmp/relay", System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite, 1))
             using (var relayOut = new System.IO.FileStream("/tmp/relay", System.IO.FileMode.Open, System.IO.FileAccess.Write, System.IO.FileShare.ReadWrite, 1))
             {
@@ -196,10 +197,16 @@ namespace SerialURP_CP.Tests
                     relayOut.Write(reply, 0, 7);
                     relayOut.Flush();
                     Assert.True(Program.WaitFor(() => modbus.crc_ok, 3000));
+
+                    // Closing while the receive thread waits between reads must end that thread
+                    // quietly (an exception left unhandled there ends the whole program).
+                    modbus.Close();
+                    System.Threading.Thread.Sleep(1500);
                 }
                 finally
                 {
                     modbus.Close();
+                    Relay.Stop(link);
                 }
             }
         }

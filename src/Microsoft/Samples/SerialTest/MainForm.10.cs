@@ -391,6 +391,11 @@ namespace Microsoft.Samples.SerialTest
           receiveThread = null;
         }
       }
+      catch (System.InvalidOperationException)
+      {
+        // Under Mono, Close can land between two reads; the next Read then finds the port closed.
+        receiveThread = null;
+      }
     }
 
     // -----------------------------------------------------------------------

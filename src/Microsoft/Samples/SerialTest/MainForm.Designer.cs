@@ -1803,7 +1803,7 @@ namespace Microsoft.Samples.SerialTest
             this.comboBox_stopbit_comp.Items.AddRange(new object[] {
             "1",
             "2",
-            "1,5"});
+            "Padrão da porta"});
             this.comboBox_stopbit_comp.Location = new System.Drawing.Point(200, 112);
             this.comboBox_stopbit_comp.Name = "comboBox_stopbit_comp";
             this.comboBox_stopbit_comp.Size = new System.Drawing.Size(120, 20);
@@ -2227,7 +2227,7 @@ namespace Microsoft.Samples.SerialTest
             // 
             this.label43.Location = new System.Drawing.Point(8, 284);
             this.label43.Name = "label43";
-            this.label43.Text = "Reg. 142";
+            this.label43.Text = "Reg. 140";
             this.label43.AutoSize = true;
             // 
             // textBox8
@@ -2425,7 +2425,7 @@ namespace Microsoft.Samples.SerialTest
             this.groupBox22.Location = new System.Drawing.Point(538, 126);
             this.groupBox22.Name = "groupBox22";
             this.groupBox22.Size = new System.Drawing.Size(450, 240);
-            this.groupBox22.Text = "Bandeirolas (reg. 126)";
+            this.groupBox22.Text = "Bandeirolas (reg. 125)";
             // 
             // button_coil16_6104
             // 
