@@ -19,6 +19,15 @@ namespace SerialURP_CP.Tests
             Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_medicoes_6104_7104"));
         }
 
+        static string State(Program program, Relay relay)
+        {
+            return Program.Ui(() =>
+            {
+                var m = program.Get<Microsoft.Samples.SerialTest.Serial_modbus>("modbus");
+                return "t=" + program.Get<Timer>("timerMain").Enabled + " fc=" + m.function_code + " a=" + m.address + " crc=" + m.crc_ok + " open=" + m.IsOpen + " rb=" + System.BitConverter.ToString(m.receiveBuffer, 0, 12) + " cnt=" + program.Get<int>("tentativas_counter") + " rec=" + program.Get<int>("tentativas_reconectar") + " msg=" + program.Message + " rtc=" + program.Text("maskedTextBox_RTC_RELE") + " icon=" + program.Get<Button>("ler_config_icone").Enabled + "\n" + string.Join("\n", relay.Log);
+            });
+        }
+
         static bool Idle(Program program)
         {
             return !program.Get<Timer>("timerMain").Enabled && program.Get<Button>("ler_config_icone").Enabled;
@@ -60,7 +69,7 @@ namespace SerialURP_CP.Tests
         {
             var program = Connected();
             program.Click("ler_config_icone");
-            Assert.True(Program.WaitFor(() => program.Text("maskedTextBox_RTC_RELE") == "40" && Idle(program)));
+            Assert.True(Program.WaitFor(() => program.Text("maskedTextBox_RTC_RELE") == "40" && Idle(program)), State(program, relay));
             return program;
         }
 
@@ -73,7 +82,7 @@ namespace SerialURP_CP.Tests
                 program.Enter("maskedTextBox_IP_F", "80");
                 program.Enter("maskedTextBox_T_DEF_F", "1,25");
                 program.Click("carregar_config_icone");
-                Assert.True(Program.WaitFor(() => relay.Log.Any(line => line.StartsWith("16 write registers 20..34")) && Idle(program)));
+                Assert.True(Program.WaitFor(() => relay.Log.Any(line => line.StartsWith("16 write registers 20..34")) && Idle(program)), State(program, relay));
                 string[] first = relay.Log.Last(line => line.StartsWith("16 write registers 0..19")).Split('=')[1].Trim().Split(' ');
                 Assert.Equal("0200", first[2]);
                 Assert.Equal("0140", first[10]);
@@ -198,8 +207,8 @@ namespace SerialURP_CP.Tests
                     relayOut.Flush();
                     Assert.True(Program.WaitFor(() => modbus.crc_ok, 3000));
 
-                    // Closing while the receive thread waits between reads must end that thread
-                    // quietly (an exception left unhandled there ends the whole program).
+                    // Close must stop the receive thread before the port goes: a read on the closed
+                    // port throws on that thread and ends the whole program.
                     modbus.Close();
                     System.Threading.Thread.Sleep(1500);
                 }

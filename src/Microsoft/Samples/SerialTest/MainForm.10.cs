@@ -391,11 +391,6 @@ namespace Microsoft.Samples.SerialTest
           receiveThread = null;
         }
       }
-      catch (System.InvalidOperationException)
-      {
-        // Under Mono, Close can land between two reads; the next Read then finds the port closed.
-        receiveThread = null;
-      }
     }
 
     // -----------------------------------------------------------------------
@@ -546,7 +541,8 @@ namespace Microsoft.Samples.SerialTest
     // -----------------------------------------------------------------------
     public void Close()
     {
-      // Close and Dispose do the same thing. Neither one stops the receive or event threads.
+      // Close and Dispose do the same thing: they stop the receive and event threads, then close
+      // the port.
       Dispose(true);
     }
 
@@ -565,6 +561,7 @@ namespace Microsoft.Samples.SerialTest
             {
               try
               {
+                CloseThreads();
                 com.Close();
                 disposed = true;        
               }

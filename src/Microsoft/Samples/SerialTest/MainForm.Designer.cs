@@ -7,7 +7,6 @@ namespace Microsoft.Samples.SerialTest
 
     public partial class MainForm : System.Windows.Forms.Form
     {
-        // <designer>
         #region Windows Form Designer generated code
         private void InitializeComponent()
         {
@@ -4157,7 +4156,6 @@ namespace Microsoft.Samples.SerialTest
         private System.Windows.Forms.Timer timerMain;
         private System.Windows.Forms.Timer timer1;
         private System.Windows.Forms.ToolTip toolTip1;
-        // </designer>
 
         private void treeView1_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
