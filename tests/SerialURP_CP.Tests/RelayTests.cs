@@ -19,13 +19,10 @@ namespace SerialURP_CP.Tests
             Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_medicoes_6104_7104"));
         }
 
+        /// <summary>What the program says and what the relay answered, for a failed wait.</summary>
         static string State(Program program, Relay relay)
         {
-            return Program.Ui(() =>
-            {
-                var m = program.Get<Microsoft.Samples.SerialTest.Serial_modbus>("modbus");
-                return "t=" + program.Get<Timer>("timerMain").Enabled + " fc=" + m.function_code + " a=" + m.address + " crc=" + m.crc_ok + " open=" + m.IsOpen + " rb=" + System.BitConverter.ToString(m.receiveBuffer, 0, 12) + " cnt=" + program.Get<int>("tentativas_counter") + " rec=" + program.Get<int>("tentativas_reconectar") + " msg=" + program.Message + " rtc=" + program.Text("maskedTextBox_RTC_RELE") + " icon=" + program.Get<Button>("ler_config_icone").Enabled + "\n" + string.Join("\n", relay.Log);
-            });
+            return program.Message + "\n" + string.Join("\n", relay.Log);
         }
 
         static bool Idle(Program program)
