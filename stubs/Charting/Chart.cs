@@ -13,8 +13,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Axis
     {
         public bool IsLogarithmic { get; set; }
-        public double Minimum { get; set; } = double.NaN;
-        public double Maximum { get; set; } = double.NaN;
         public string Title { get; set; } = "";
     }
 
@@ -90,8 +88,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         /// <summary>Maps a value onto 0..1 of the axis, on a log scale when the axis asks for it.</summary>
         private static Func<double, double> Scale(Axis axis, double min, double max)
         {
-            if (!double.IsNaN(axis.Minimum)) min = axis.Minimum;
-            if (!double.IsNaN(axis.Maximum)) max = axis.Maximum;
             if (axis.IsLogarithmic)
             {
                 double lmin = Math.Log10(min), lmax = Math.Log10(max);

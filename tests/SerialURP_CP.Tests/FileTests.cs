@@ -19,7 +19,7 @@ namespace SerialURP_CP.Tests
             return new Program(folder);
         }
 
-        static string FactoryFile(Program program, string version)
+        internal static string FactoryFile(Program program, string version)
         {
             string path = Path.Combine(program.Folder, "factory_" + version + ".rcf");
             File.WriteAllBytes(path, (byte[])Program.Resource("padrao_fabrica_5A_default_" + version));

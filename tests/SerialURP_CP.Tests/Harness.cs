@@ -70,6 +70,13 @@ namespace SerialURP_CP.Tests
             Ui(() => typeof(MainForm).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args));
         }
 
+        /// <summary>The tab page shown, by name; setting it shows that page.</summary>
+        public string Tab
+        {
+            get { return Ui(() => Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab.Name); }
+            set { Ui(() => Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = Get<TabPage>(value)); }
+        }
+
         public string Text(string control) { return Ui(() => Get<Control>(control).Text); }
         /// <summary>Clicks a button or check box that the user can reach.</summary>
         public void Click(string control)

@@ -14,11 +14,6 @@ namespace SerialURP_CP.Tests
             return program;
         }
 
-        static void ShowMeasurements(Program program)
-        {
-            Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_medicoes_6104_7104"));
-        }
-
         /// <summary>What the program says and what the relay answered, for a failed wait.</summary>
         static string State(Program program, Relay relay)
         {
@@ -34,10 +29,8 @@ namespace SerialURP_CP.Tests
         public void ReadingTheSettingsShowsTheSeededValuesScaledByTheRatios()
         {
             using (var relay = new Relay())
-            using (var program = Connected())
+            using (var program = ReadFrom(relay))
             {
-                program.Click("ler_config_icone");
-                Assert.True(Program.WaitFor(() => program.Text("maskedTextBox_RTC_RELE") == "40" && Idle(program)));
                 Assert.Equal("400", program.Text("maskedTextBox_I_INST_F"));
                 Assert.Equal("40", program.Text("maskedTextBox_IP_F"));
                 Assert.Equal("80", program.Text("maskedTextBox_IP_DEF_N"));
@@ -52,10 +45,8 @@ namespace SerialURP_CP.Tests
         public void ARelayWithFirmware925ReadsToo()
         {
             using (var relay = new Relay(1, "register 0x89 = 0x0925"))
-            using (var program = Connected())
+            using (var program = ReadFrom(relay))
             {
-                program.Click("ler_config_icone");
-                Assert.True(Program.WaitFor(() => program.Text("maskedTextBox_RTC_RELE") == "40" && Idle(program)));
                 Assert.Equal("V9,25", program.Text("textBox_reg137_URPEX104"));
                 Assert.Equal("400", program.Text("maskedTextBox_I_INST_F"));
                 Assert.Equal(4, Program.Ui(() => program.Get<TreeView>("treeView1").Nodes[0].Nodes[1].Nodes.Count));
@@ -111,7 +102,7 @@ namespace SerialURP_CP.Tests
             using (var relay = new Relay())
             using (var program = Connected())
             {
-                ShowMeasurements(program);
+                program.Tab = "tabPage_medicoes_6104_7104";
                 program.Click("button_ler_medidas_sinalizacoes_6104_7104");
                 Assert.True(Program.WaitFor(() => program.Text("textBox_reg128_6104") != "" && Idle(program)));
                 Assert.Equal("100", program.Text("textBox_reg128_6104"));
@@ -132,10 +123,10 @@ namespace SerialURP_CP.Tests
             using (var relay = new Relay())
             using (var program = Connected())
             {
-                ShowMeasurements(program);
+                program.Tab = "tabPage_medicoes_6104_7104";
                 program.Click("checkBox_ciclico");
                 Assert.True(Program.WaitFor(() => relay.Log.Count(line => line.StartsWith("03 read registers 80..142")) >= 3));
-                Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_configuracoes_6104_7104"));
+                program.Tab = "tabPage_configuracoes_6104_7104";
                 Assert.True(Program.WaitFor(() => Idle(program)));
                 int reads = relay.Log.Count(line => line.StartsWith("03 read registers 80..142"));
                 System.Threading.Thread.Sleep(1500);
@@ -149,7 +140,7 @@ namespace SerialURP_CP.Tests
             using (var relay = new Relay())
             using (var program = Connected())
             {
-                ShowMeasurements(program);
+                program.Tab = "tabPage_medicoes_6104_7104";
                 foreach (var command in new[] { "button_reset_bandeirolas", "button_rearme_max_min", "checkBox_IPN" })
                 {
                     program.Click(command);

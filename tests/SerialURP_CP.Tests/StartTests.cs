@@ -13,7 +13,7 @@ namespace SerialURP_CP.Tests
             using (var program = new Program())
             {
                 folder = program.Folder;
-                Assert.Equal("tabPage_termo_6104_7104", Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab.Name));
+                Assert.Equal("tabPage_termo_6104_7104", program.Tab);
                 Assert.Equal("AGUARDANDO TERMO DE RESPONSABILIDADE", program.Message);
                 Assert.False(Program.Ui(() => program.Get<Button>("ler_config_icone").Enabled));
                 Assert.False(Program.Ui(() => program.Get<Button>("button_ler_arquivo_icone").Enabled));
@@ -27,7 +27,7 @@ namespace SerialURP_CP.Tests
             using (var program = new Program(folder))
             {
                 Assert.False(Program.Ui(() => program.Get<Button>("button_aceito_6104").Visible));
-                Assert.Equal("tabPage_configuracoes_6104_7104", Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab.Name));
+                Assert.Equal("tabPage_configuracoes_6104_7104", program.Tab);
                 Assert.Equal("Para iniciar uma programação, ler rele ou arquivo", program.Message);
                 Assert.True(Program.Ui(() => program.Get<Button>("ler_config_icone").Enabled));
             }
@@ -56,7 +56,7 @@ namespace SerialURP_CP.Tests
                     var tree = program.Get<TreeView>("treeView1");
                     tree.SelectedNode = tree.Nodes[0].Nodes[1].Nodes.Find("NodeSobrecorrenteF", false)[0];
                 });
-                Assert.Equal("tabPage_configuracoes_6104_7104", Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab.Name));
+                Assert.Equal("tabPage_configuracoes_6104_7104", program.Tab);
                 Assert.Equal(System.Drawing.Color.Orange, Program.Ui(() => program.Get<GroupBox>("groupBox43").BackColor));
                 Assert.NotEqual(System.Drawing.Color.Orange, Program.Ui(() => program.Get<GroupBox>("groupBox4").BackColor));
 
@@ -65,7 +65,7 @@ namespace SerialURP_CP.Tests
                     var tree = program.Get<TreeView>("treeView1");
                     tree.SelectedNode = tree.Nodes[0].Nodes.Find("NodeMedição", false)[0];
                 });
-                Assert.Equal("tabPage_medicoes_6104_7104", Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab.Name));
+                Assert.Equal("tabPage_medicoes_6104_7104", program.Tab);
             }
         }
     }

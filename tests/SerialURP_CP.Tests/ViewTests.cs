@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -15,10 +14,8 @@ namespace SerialURP_CP.Tests
             using (var program = new Program())
             {
                 program.AcceptTerms();
-                string path = Path.Combine(program.Folder, "factory.rcf");
-                File.WriteAllBytes(path, (byte[])Program.Resource("padrao_fabrica_5A_default_10_32"));
-                program.ClickAndChooseFile("button_ler_arquivo_icone", path);
-                Program.Ui(() => program.Get<TabControl>("tabControl_URPE_6104_7104").SelectedTab = program.Get<TabPage>("tabPage_grafico_A_6104_7104"));
+                program.ClickAndChooseFile("button_ler_arquivo_icone", FileTests.FactoryFile(program, "10_32"));
+                program.Tab = "tabPage_grafico_A_6104_7104";
 
                 var chart = program.Get<Chart>("chart1");
                 // Neutral NI curve: pickup 10 A (0.5 x RTC 20), dial 0.5; first point at 1.05 x 1.02 x pickup.
