@@ -66,6 +66,8 @@ namespace SerialURP_CP.Tests
                 Assert.False(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
                 program.Click("button_HELP_TC");
                 Assert.True(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
+                var x = program.Get<Button>("button_x");
+                Assert.Same(x, Program.Ui(() => program.Form.GetChildAtPoint(new Point(x.Left + x.Width / 2, x.Top + x.Height / 2))));
                 program.Click("button_x");
                 Assert.False(Program.Ui(() => program.Get<RichTextBox>("richTextBox_HELP").Visible));
             }

@@ -3655,8 +3655,8 @@ namespace Microsoft.Samples.SerialTest
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1244, 724);
-            this.Controls.Add(this.richTextBox_HELP);
             this.Controls.Add(this.button_x);
+            this.Controls.Add(this.richTextBox_HELP);
             this.Controls.Add(this.ler_config_icone);
             this.Controls.Add(this.carregar_config_icone);
             this.Controls.Add(this.button_ler_arquivo_icone);
