@@ -106,6 +106,10 @@ namespace SerialURP_CP.Tests
 
                 Program.Ui(() => program.Get<ComboBox>("comboBox_CURVA_F").SelectedIndex = 3);
                 Assert.Equal(3, registers[11]);
+                // Enter moves on and keeps the curve picked with the mouse.
+                program.Enter("comboBox_CURVA_F", "LONG");
+                Assert.Equal(3, registers[11]);
+                Assert.Equal(3, Program.Ui(() => program.Get<ComboBox>("comboBox_CURVA_F").SelectedIndex));
                 program.Click("checkBox_27_0");
                 Assert.Equal(1, registers[59]);
             }

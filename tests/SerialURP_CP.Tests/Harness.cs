@@ -94,15 +94,17 @@ namespace SerialURP_CP.Tests
             return new System.Resources.ResourceManager("SerialURP_CP.Properties.Resources", typeof(MainForm).Assembly).GetObject(name);
         }
 
-        /// <summary>Types the text into a box and presses Enter, as a user does.</summary>
+        /// <summary>Types the text into a box and presses Enter (key down, key press, key up), as a user does.</summary>
         public void Enter(string box, string text)
         {
             Ui(() =>
             {
                 var control = Get<Control>(box);
                 control.Text = text;
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(control, new object[] { new KeyPressEventArgs('\r') });
+                var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+                typeof(Control).GetMethod("OnKeyDown", flags).Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
+                typeof(Control).GetMethod("OnKeyPress", flags).Invoke(control, new object[] { new KeyPressEventArgs('\r') });
+                typeof(Control).GetMethod("OnKeyUp", flags).Invoke(control, new object[] { new KeyEventArgs(Keys.Enter) });
             });
         }
 

@@ -118,6 +118,23 @@ namespace SerialURP_CP.Tests
         }
 
         [Fact]
+        public void AShorterMeasurementReplyLeavesTheBytesPastItAlone()
+        {
+            // Firmware 10.25 reads 28 registers from 115; the settings read before it filled the
+            // receive buffer further than that reply reaches.
+            using (var relay = new Relay(1, "register 0x89 = 0x0A25"))
+            using (var program = ReadFrom(relay))
+            {
+                program.Tab = "tabPage_medicoes_6104_7104";
+                program.Click("button_ler_medidas_sinalizacoes_6104_7104");
+                Assert.True(Program.WaitFor(() => relay.Log.Any(line => line.StartsWith("03 read registers 115..142")) && Idle(program)), State(program, relay));
+                var measurements = program.Get<byte[]>("medidas_reg_6104");
+                Assert.Equal(0x10, measurements[4]);
+                Assert.All(measurements.Skip(59), b => Assert.Equal(0, b));
+            }
+        }
+
+        [Fact]
         public void TheCyclicBoxKeepsReadingWhileTheMeasurementsTabIsShown()
         {
             using (var relay = new Relay())
@@ -164,6 +181,39 @@ namespace SerialURP_CP.Tests
             }
         }
     
+        [Fact]
+        public void SendReturnsTheReplyAndAfterCloseFailsWithoutStoppingItsCaller()
+        {
+            using (var relay = new Relay())
+            {
+                var modbus = new Microsoft.Samples.SerialTest.Serial_modbus(Relay.ProgramPort, 500, 1, 0, 0);
+                var threads = new[] { "receiveThread", "eventThread" }.Select(name => (System.Threading.Thread)typeof(Microsoft.Samples.SerialTest.Serial_modbus)
+                    .GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(modbus)).ToArray();
+                try
+                {
+                    Assert.Equal(new byte[] { 1, 3, 6, 0x4C, 0, 0x0A, 0x32, 1, 0 }, modbus.SendReturnData(3, 6, new byte[] { 1, 3, 0, 0x88, 0, 3 }));
+
+                    // Close stops both of its threads.
+                    modbus.Close();
+                    Assert.All(threads, thread => Assert.True(thread.Join(3000)));
+
+                    // A send on the closed port returns nothing and clears send_ok; the calling thread goes on.
+                    bool returned = false;
+                    byte[] reply = new byte[0];
+                    var caller = new System.Threading.Thread(() => { reply = modbus.SendReturnData(3, 6, new byte[] { 1, 3, 0, 0x88, 0, 3 }); returned = true; });
+                    caller.Start();
+                    caller.Join(3000);
+                    Assert.True(returned);
+                    Assert.Null(reply);
+                    Assert.False(modbus.send_ok);
+                }
+                finally
+                {
+                    modbus.Close();
+                }
+            }
+        }
+
         [Fact]
         public void AReplyWithAWrongCrcIsNotTaken()
         {

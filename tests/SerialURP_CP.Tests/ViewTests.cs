@@ -26,6 +26,10 @@ namespace SerialURP_CP.Tests
                 program.Enter("maskedTextBox_CORRENTE_MAG", "80");
                 Assert.Equal(80, Program.Ui(() => chart.Series[2].Points[0].XValue));
                 Assert.Equal(3, Program.Ui(() => program.Get<Chart>("chart2").Series[0].Points.Count));
+                // A nominal voltage out of range marks its own box, not the magnetizing current's.
+                program.Validate("maskedTextBox_TENSAO_NOMINAL", "0");
+                Assert.Equal("ERRO", program.Text("maskedTextBox_TENSAO_NOMINAL"));
+                Assert.Equal("80", program.Text("maskedTextBox_CORRENTE_MAG"));
 
                 using (var bitmap = Program.Ui(() =>
                 {
@@ -40,6 +44,27 @@ namespace SerialURP_CP.Tests
                             blue = bitmap.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb();
                     Assert.True(blue);
                 }
+            }
+        }
+
+        [Fact]
+        public void AZeroNeutralPickupDrawsNoNeutralCurveAndTheLoadEnds()
+        {
+            var program = new Program();
+            program.AcceptTerms();
+            string path = FileTests.FactoryFile(program, "10_32");
+            var bytes = System.IO.File.ReadAllBytes(path);
+            bytes[13 + 9] = 0;
+            bytes[13 + 10] = 0;
+            System.IO.File.WriteAllBytes(path, bytes);
+            // Without an end the curve loop holds the window's thread, so the test is not disposed then.
+            Assert.True(System.Threading.Tasks.Task.Run(() => program.ClickAndChooseFile("button_ler_arquivo_icone", path)).Wait(20000), "the curves never end");
+            using (program)
+            {
+                Assert.Equal("0", program.Text("maskedTextBox_IP_N"));
+                var chart = program.Get<Chart>("chart1");
+                Assert.Equal(2, Program.Ui(() => chart.Series[0].Points.Count));
+                Assert.True(Program.Ui(() => chart.Series[1].Points.Count) > 2);
             }
         }
 

@@ -111,7 +111,8 @@ namespace Microsoft.Samples.SerialTest
       com.DataBits = 8;
       
 
-      // In milliseconds. When a read times out, Receive only sets _timedOut and keeps looping.
+      // In milliseconds. When a read times out, Receive sets _timedOut, drops an unfinished
+      // frame and keeps looping.
       com.ReadTimeout = read_timeout;
       com.WriteTimeout = 3000;
       try
@@ -193,7 +194,7 @@ namespace Microsoft.Samples.SerialTest
     private string CreateStringOfLength(string s, int length)
     {
       if (length < s.Length)
-        s = s.Substring(length);
+        s = s.Substring(0, length);
       else if (length > s.Length)
       {
         //pad remaining with spaces...
@@ -257,24 +258,25 @@ namespace Microsoft.Samples.SerialTest
         }
         catch (System.InvalidOperationException)
         {
+          // A closed port: the caller gets no reply and send_ok false, as for the other errors.
           send_ok = false;
-          // Abort runs on the thread that called Send, not on the receive or event thread.
-          Thread.CurrentThread.Abort();
+          return null;
         }
         catch (System.UnauthorizedAccessException)
         {
           send_ok = false;
-          Thread.CurrentThread.Abort();
           return null;
         }
         catch (System.IndexOutOfRangeException)
         {
           send_ok = false;
-          Thread.CurrentThread.Abort();
+          return null;
         }
-      }
 
-      return null;
+        // Waits up to MAX_RESPONSE_TIME for AddPacket to hand over a reply with a good CRC.
+        Monitor.Wait(responseSignal, MAX_RESPONSE_TIME);
+        return responsePacket;
+      }
     }
 
     // -----------------------------------------------------------------------
@@ -334,8 +336,12 @@ namespace Microsoft.Samples.SerialTest
             catch (TimeoutException)
             {
               // This is the only place _timedOut is set here. Nothing in Receive clears it;
-              // callers reset it through TimedOut.
+              // callers reset it through TimedOut. A frame left unfinished is dropped, so the
+              // next reply starts from startIndex again.
               _timedOut = true;
+              headerFlag  = false;
+              bytesRead   = 0;
+              bytesToRead = startIndex;
             }
           }
 
@@ -390,6 +396,11 @@ namespace Microsoft.Samples.SerialTest
         {
           receiveThread = null;
         }
+      }
+      catch (System.InvalidOperationException)
+      {
+        // A read on a port closed under this thread ends the thread, not the program.
+        receiveThread = null;
       }
     }
 
@@ -463,8 +474,7 @@ namespace Microsoft.Samples.SerialTest
     {
       XRMPacket xrmPacket = CreatePacket(buffer, startIndex);
       ushort crc = CRCGenerator.GenerateCRC(buffer, startIndex, xrmPacket.DataLength, CRC_SEED);
-      // Only crc_ok records the outcome. The packet is not handed to AddResponsePacket or
-      // AddReportPacket here.
+      // crc_ok records the outcome, and a good packet goes to AddResponsePacket for Send.
       if (crc != xrmPacket.CRC)
       {
         Console.WriteLine("CRC ERROR!!!: Calculated CRC={0} Actual CRC={1}", Convert.ToString(crc,16),  xrmPacket.CRC);
@@ -474,6 +484,7 @@ namespace Microsoft.Samples.SerialTest
       else
       {
         crc_ok = true;
+        AddResponsePacket(xrmPacket);
         return true;
       }
     }

@@ -203,14 +203,14 @@ namespace Microsoft.Samples.SerialTest
         }
         void convert_data_to_string1(float temp_float)
         {
-            // Keeps three decimals by dropping everything below 0.001, so 2.5671 becomes 2.567.
+            // Rounds to three decimals, half up, so 2.5671 becomes 2.567 and 2.5676 becomes 2.568.
             // The text is formatted with the current culture's decimal separator.
             temp_float *= 1000;
             float temp_float1 = temp_float % 1;
             temp_float = (temp_float - temp_float1) / 1000;
 
             if (temp_float1 >= 0.50)
-                temp_float += (float)0.01;
+                temp_float += (float)0.001;
 
             tmp_string = Convert.ToString(temp_float);
         }
@@ -431,10 +431,10 @@ namespace Microsoft.Samples.SerialTest
 
         private void comboBox_CURVA_F_KeyDown(object sender, KeyEventArgs e)
         {
-            // Every key, Enter included, forces item 1 here. The resulting SelectedIndexChanged
-            // then writes 1 into programacao_reg, so a different curve can only be chosen without
-            // the keyboard.
-            comboBox_CURVA_F.SelectedIndex = 1;
+            // A key falls back to item 1 only while no curve is selected, so a curve picked with
+            // the mouse stays selected and stored when Enter moves on.
+            if (comboBox_CURVA_F.SelectedIndex == -1)
+                comboBox_CURVA_F.SelectedIndex = 1;
         }
 
         private void comboBox_CURVA_F_KeyPress(object sender, KeyPressEventArgs e)
@@ -447,13 +447,14 @@ namespace Microsoft.Samples.SerialTest
                 if (comboBox_CURVA_F.SelectedIndex != -1)
                     programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_F.SelectedIndex;
             }
-            else
+            else if (comboBox_CURVA_F.SelectedIndex == -1)
                 comboBox_CURVA_F.SelectedIndex = 1;
         }
 
         private void comboBox_CURVA_F_KeyUp(object sender, KeyEventArgs e)
         {
-            comboBox_CURVA_F.SelectedIndex = 1;
+            if (comboBox_CURVA_F.SelectedIndex == -1)
+                comboBox_CURVA_F.SelectedIndex = 1;
         }
 
         private void comboBox_CURVA_N_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -465,11 +466,12 @@ namespace Microsoft.Samples.SerialTest
         }
 
         /// <summary>
-        /// As with CURVA_F, any key, Enter included, leaves item 1 selected and stored.
+        /// As with CURVA_F, a key falls back to item 1 only while no curve is selected.
         /// </summary>
         private void comboBox_CURVA_N_KeyDown(object sender, KeyEventArgs e)
         {
-            comboBox_CURVA_N.SelectedIndex = 1;
+            if (comboBox_CURVA_N.SelectedIndex == -1)
+                comboBox_CURVA_N.SelectedIndex = 1;
         }
 
         private void comboBox_CURVA_N_KeyPress(object sender, KeyPressEventArgs e)
@@ -482,13 +484,14 @@ namespace Microsoft.Samples.SerialTest
                 if (comboBox_CURVA_N.SelectedIndex != -1)
                     programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_CURVA_N.SelectedIndex;
             }
-            else
+            else if (comboBox_CURVA_N.SelectedIndex == -1)
                 comboBox_CURVA_N.SelectedIndex = 1;
         }
 
         private void comboBox_CURVA_N_KeyUp(object sender, KeyEventArgs e)
         {
-            comboBox_CURVA_N.SelectedIndex = 1;
+            if (comboBox_CURVA_N.SelectedIndex == -1)
+                comboBox_CURVA_N.SelectedIndex = 1;
         }
 
         private void maskedTextBox_DT_F_TypeValidationCompleted(object sender, TypeValidationEventArgs e)

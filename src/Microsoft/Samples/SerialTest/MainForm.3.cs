@@ -895,13 +895,21 @@ namespace Microsoft.Samples.SerialTest
         /// </summary>
         void divide_multiplicador()
         {
-            if (registro_atributo[indice_do_atributo + 4] == RTC_INDICE_6104 ||
-                registro_atributo[indice_do_atributo + 4] == RTC_x1x10)
+            if (registro_atributo[indice_do_atributo + 4] == RTC_INDICE_6104)
             {
                 if (checkBox_degrau_rtc.Checked)
                     temp_float = rtc_float * (float)10.0;
                 else
                     temp_float = rtc_float;
+            }
+            // As in ajusta_multiplicador_tipo, RTC_x1x10 is 10 with checkBox_degrau_rtc and 1
+            // without it; rtc_float is not applied.
+            if (registro_atributo[indice_do_atributo + 4] == RTC_x1x10)
+            {
+                if (checkBox_degrau_rtc.Checked)
+                    temp_float = 10.0F;
+                else
+                    temp_float = (float)1.0;
             }
             if ((SelecaoProduto == "7104-5") || (SelecaoProduto == "7104T-5"))
             {

@@ -214,9 +214,10 @@ namespace Microsoft.Samples.SerialTest
 
                                     // ler_medidasV may send its request starting at 80 or at 115,
                                     // but modbus.address stays 0x50 in both cases, so both replies
-                                    // are handled here.
+                                    // are handled here. Only the reply itself is copied: its 3
+                                    // header bytes and the byte count in receiveBuffer[2].
                                     case 0x50:
-                                        Array.Copy(modbus.receiveBuffer, medidas_reg_6104, 129);
+                                        Array.Copy(modbus.receiveBuffer, medidas_reg_6104, modbus.receiveBuffer[2] + 3);
                                         update_medidas();
                                         break;
       

@@ -198,8 +198,11 @@ namespace Microsoft.Samples.SerialTest
 
                     groupBox_frequencia_config.Visible = false;
                     groupBox_frequencia_medicao.Visible = false;
-                    treeView1.Nodes[0].Nodes[1].Nodes[1].Remove();
-                    treeView1.Nodes[0].Nodes[1].Nodes[3].Remove();
+                    // As for 7104T-5, each node's name is checked so it goes only once.
+                    if (treeView1.Nodes[0].Nodes[1].Nodes[1].Name == "NodeRearme")
+                        treeView1.Nodes[0].Nodes[1].Nodes[1].Remove();
+                    if (treeView1.Nodes[0].Nodes[1].Nodes[3].Name == "NodeFrequência")
+                        treeView1.Nodes[0].Nodes[1].Nodes[3].Remove();
                 }
                 else
                 {
@@ -221,7 +224,8 @@ namespace Microsoft.Samples.SerialTest
                     {
                         groupBox_frequencia_config.Visible = false;
                         groupBox_frequencia_medicao.Visible = false;
-                        treeView1.Nodes[0].Nodes[1].Nodes[4].Remove();
+                        if (treeView1.Nodes[0].Nodes[1].Nodes[4].Name == "NodeFrequência")
+                            treeView1.Nodes[0].Nodes[1].Nodes[4].Remove();
                     }
                 }
             }

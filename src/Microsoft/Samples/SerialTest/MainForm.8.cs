@@ -555,7 +555,7 @@ namespace Microsoft.Samples.SerialTest
                 Tr = Convert.ToDouble(this.maskedTextBox_T_DEF_N.Text);
 
 
-                if (IP_RESET < SETTING)
+                if (IP_RESET > 0 && IP_RESET < SETTING)
                 {
                     if (SETTING > I_INST)
                     {
@@ -620,8 +620,9 @@ namespace Microsoft.Samples.SerialTest
 
                 // Definite-time section. It starts at the definite-time pickup and keeps M from
                 // the curve above. It plots the curve time where that is below Tr and the definite
-                // time otherwise.
-                if (x < I_INST)
+                // time otherwise. A zero pickup draws neither section, since x = M × IP_RESET would
+                // then never grow.
+                if (x < I_INST && IP_RESET > 0)
                 {
                     x = Convert.ToDouble(this.maskedTextBox_IP_DEF_N.Text);
                     Tr40 = Convert.ToDouble(this.maskedTextBox_T_DEF_N.Text);
@@ -703,7 +704,7 @@ namespace Microsoft.Samples.SerialTest
                 Tr = Convert.ToDouble(this.maskedTextBox_T_DEF_F.Text);
 
 
-                if (IP_RESET < SETTING)
+                if (IP_RESET > 0 && IP_RESET < SETTING)
                 {
                     if (SETTING > I_INST)
                     {
@@ -755,7 +756,7 @@ namespace Microsoft.Samples.SerialTest
                     }
                 }
 
-                if (x < I_INST)
+                if (x < I_INST && IP_RESET > 0)
                 {
                     x = Convert.ToDouble(this.maskedTextBox_IP_DEF_F.Text);
                     Tr40 = Convert.ToDouble(this.maskedTextBox_T_DEF_F.Text);

@@ -4860,14 +4860,14 @@ namespace Microsoft.Samples.SerialTest
             try
             {
 
-                temp_double = Convert.ToDouble(maskedTextBox_CORRENTE_MAG.Text);
+                temp_double = Convert.ToDouble(maskedTextBox_TENSAO_NOMINAL.Text);
                 if (temp_double <= 1 || temp_double > 1000)
-                    maskedTextBox_CORRENTE_MAG_erro();
+                    maskedTextBox_TENSAO_NOMINAL.Text = "ERRO";
 
             }
             catch (FormatException)
             {
-                maskedTextBox_CORRENTE_MAG_erro();
+                maskedTextBox_TENSAO_NOMINAL.Text = "ERRO";
             }
         }
 

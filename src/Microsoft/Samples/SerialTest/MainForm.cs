@@ -192,7 +192,7 @@ namespace Microsoft.Samples.SerialTest
         private string path_ini = "c:\\Calvano\\URPE7104T\\URPE7104T.ini";
         private string path_config1_URPE7104T = "c:\\Calvano\\URPE7104T\\URPE7104T_default_9_25.rcf";
         private string path_config2_URPE7104T = "c:\\Calvano\\URPE7104T\\URPE7104T_default_10_31.rcf";
-        private string path_config3_URPE7104T = "\u202A\u202AC:\\Calvano\\URPE7104T\\URPE7104T.pdf";
+        private string path_config3_URPE7104T = "C:\\Calvano\\URPE7104T\\URPE7104T.pdf";
         private string path_config4_URPE7104T = "c:\\Calvano\\URPE7104T\\URPE7104T_default_11_38.rcf";
         public string tmp_string = "123456789";
 
