@@ -111,8 +111,7 @@ namespace Microsoft.Samples.SerialTest
       com.DataBits = 8;
       
 
-      // In milliseconds. When a read times out, Receive sets _timedOut, drops an unfinished
-      // frame and keeps looping.
+      // In milliseconds. When a read times out, Receive only sets _timedOut and keeps looping.
       com.ReadTimeout = read_timeout;
       com.WriteTimeout = 3000;
       try
@@ -336,12 +335,8 @@ namespace Microsoft.Samples.SerialTest
             catch (TimeoutException)
             {
               // This is the only place _timedOut is set here. Nothing in Receive clears it;
-              // callers reset it through TimedOut. A frame left unfinished is dropped, so the
-              // next reply starts from startIndex again.
+              // callers reset it through TimedOut.
               _timedOut = true;
-              headerFlag  = false;
-              bytesRead   = 0;
-              bytesToRead = startIndex;
             }
           }
 
