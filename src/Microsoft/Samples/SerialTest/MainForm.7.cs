@@ -974,7 +974,7 @@ namespace Microsoft.Samples.SerialTest
 			// above remain.
 			if (rConfFile.ShowDialog() == DialogResult.OK)
 			{
-				FileStream fs = new FileStream(rConfFile.FileName, FileMode.Open, FileAccess.Read);
+				MemoryStream fs = new MemoryStream(File.ReadAllBytes(rConfFile.FileName));
 				BinaryReader reader = new BinaryReader(fs);
 				indice_do_atributo = 3;
 				// Loading a file overwrites the type and version last read from the device. The

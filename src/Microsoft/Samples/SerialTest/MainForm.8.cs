@@ -21,7 +21,7 @@ namespace Microsoft.Samples.SerialTest
         {
             string NomeArquivo = ArquivoTeste;
 
-            FileStream arquivo_rcf = new FileStream((NomeArquivo + ".rcf"), FileMode.Open, FileAccess.ReadWrite);
+            MemoryStream arquivo_rcf = new MemoryStream(File.ReadAllBytes(NomeArquivo + ".rcf"));
 
             BinaryReader reader_rcf = new BinaryReader(arquivo_rcf); //cria binary reader
 
