@@ -59,6 +59,8 @@ namespace SerialURP_CP.Tests
                 program.AcceptTerms();
                 program.ClickAndChooseFile("button_ler_arquivo_icone", FactoryFile(program, "10_32"));
                 program.Enter("maskedTextBox_IP_F", "30");
+                program.Tab = "tabPage_comunicacao_6104_7104";
+                program.Click("checkBox_Prog_Hbl");
                 var saved = (byte[])program.Get<byte[]>("programacao_reg").Clone();
 
                 string path = Path.Combine(program.Folder, "saved.rcf");
@@ -74,6 +76,7 @@ namespace SerialURP_CP.Tests
                 program.ClickAndChooseFile("button_ler_arquivo_icone", path);
                 Assert.Equal(saved, program.Get<byte[]>("programacao_reg"));
                 Assert.Equal("30,08", program.Text("maskedTextBox_IP_F"));
+                Assert.False(Program.Ui(() => program.Get<CheckBox>("checkBox_Prog_Hbl").Checked));
             }
         }
 

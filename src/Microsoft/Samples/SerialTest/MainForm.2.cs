@@ -848,15 +848,15 @@ namespace Microsoft.Samples.SerialTest
         {
 
             indice_do_atributo = 119;
-            // Bit 0 of the byte after the row's offset is the enable flag. 254 clears only that
-            // bit and keeps the other seven.
+            // Bit 0 of the byte at the row's offset, the high byte that programacao_view reads, is
+            // the enable flag. 254 clears only that bit and keeps the other seven.
             if (checkBox_Prog_Hbl.CheckState == System.Windows.Forms.CheckState.Checked)
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] |= 1;
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] |= 1;
             else
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] &= 254;
+                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] &= 254;
 
             // Rebuilds the 16-bit register with the byte at the offset as the high half. High 1
-            // and low 3 give 259; clearing the flag gives 258. The result only lands in
+            // and low 3 give 259; clearing the flag gives 3. The result only lands in
             // tmp_string.
             temp_float = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
             temp_float *= 256;
