@@ -3,7 +3,6 @@ namespace Microsoft.Samples.SerialTest
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using System.Windows.Forms.DataVisualization.Charting;
 
     public partial class MainForm : System.Windows.Forms.Form
     {

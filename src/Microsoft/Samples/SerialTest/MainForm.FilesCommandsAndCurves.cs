@@ -1,12 +1,9 @@
 #pragma warning disable 1587
-using Microsoft.Samples.WindowsCe.Serial;
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using SerialURP_CP.Properties;
 using System.IO;
 using Microsoft.Win32;
-using System.Management;
 
 namespace Microsoft.Samples.SerialTest
 {

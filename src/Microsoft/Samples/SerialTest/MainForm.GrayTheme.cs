@@ -1,6 +1,4 @@
-using System.Windows.Forms;
 using System.Drawing;
-using System.Reflection.Emit;
 using System;
 
 namespace Microsoft.Samples.SerialTest {

@@ -1,9 +1,6 @@
 using System;
-using System.Windows.Forms;
 using System.Drawing;
 using System.Diagnostics;
-using System.IO.Ports;
-using System.Windows.Forms.DataVisualization.Charting;
 
 namespace Microsoft.Samples.SerialTest
 {

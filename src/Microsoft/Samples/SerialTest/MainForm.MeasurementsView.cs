@@ -1,12 +1,6 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Net.NetworkInformation;
 
 //Fase II
-using System.IO;
-using System.Runtime.Serialization.Formatters;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace Microsoft.Samples.SerialTest

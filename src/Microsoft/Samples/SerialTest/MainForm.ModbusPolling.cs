@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.IO.Ports;
 using SerialURP_CP;
 
 namespace Microsoft.Samples.SerialTest

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
 using System.IO;
-using System.Windows.Forms.DataVisualization.Charting;
 namespace Microsoft.Samples.SerialTest
 {
 	public partial class MainForm : System.Windows.Forms.Form

@@ -2,7 +2,6 @@ namespace Microsoft.Samples.SerialTest
 {
 	using System;
 	using System.Drawing;
-	using System.ComponentModel;
 	using System.Windows.Forms;
 
 	public partial class MainForm : System.Windows.Forms.Form

@@ -1,8 +1,6 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Windows.Forms.DataVisualization.Charting;
 
 
 namespace Microsoft.Samples.SerialTest

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Ports;
 namespace Microsoft.Samples.SerialTest
 {
     public partial class MainForm : System.Windows.Forms.Form

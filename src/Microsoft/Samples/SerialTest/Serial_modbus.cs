@@ -1,20 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
-using System.IO;
-using System.Linq;
 using System.Text;
-using System.Reflection.Emit;
-using System.Security.Cryptography;
-using System.Runtime.Remoting;
-using System.Drawing.Drawing2D;
-using Microsoft.Samples.SerialTest;
-using System.Security.Policy;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Linq.Expressions;
-using System.Collections;
 using Microsoft.Samples.WindowsCe.Serial;
 #pragma warning disable 618
 
