@@ -11,11 +11,11 @@ namespace Microsoft.Samples.SerialTest
             // 2 is the byte position in programacao_reg, offset 3 the format code and offset 4 the
             // multiplier kind. The entry at seleciona_1A_5A is the lower limit and the entry after
             // it is the upper limit.
-            indice_do_atributo = (int)(32 * 7);
+            indice_do_atributo = 32 * 7;
 
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox_reg31.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox_reg31.Text);
 
                 // The ratio is divided out before the limits are read, so the limits in
                 // registro_atributo are relay-side values. This call must stay ahead of the
@@ -59,11 +59,11 @@ namespace Microsoft.Samples.SerialTest
         void maskedTextBox_reg32_Check()
         {
             // Row 33 of registro_atributo.
-            indice_do_atributo = (int)(33 * 7);
+            indice_do_atributo = 33 * 7;
 
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox_reg32.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox_reg32.Text);
 
                 if (registro_atributo[indice_do_atributo + 4] != NO_MULT)
                     divide_multiplicador();
@@ -103,11 +103,11 @@ namespace Microsoft.Samples.SerialTest
         void maskedTextBox_reg33_Check()
         {
             // Row 34 of registro_atributo.
-            indice_do_atributo = (int)(34 * 7);
+            indice_do_atributo = 34 * 7;
 
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox_reg33.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox_reg33.Text);
 
 
                 if (registro_atributo[indice_do_atributo + 4] != NO_MULT)
@@ -150,11 +150,11 @@ namespace Microsoft.Samples.SerialTest
         void maskedTextBox_reg34_Check()
         {
             // Row 35 of registro_atributo.
-            indice_do_atributo = (int)(35 * 7);
+            indice_do_atributo = 35 * 7;
 
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox_reg34.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox_reg34.Text);
 
                 if (registro_atributo[indice_do_atributo + 4] != NO_MULT)
                     divide_multiplicador();
@@ -194,10 +194,10 @@ namespace Microsoft.Samples.SerialTest
         void maskedTextBox1_Check()
         {
             // Row 29 of registro_atributo.
-            indice_do_atributo = (int)(29 * 7);
+            indice_do_atributo = 29 * 7;
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox1.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox1.Text);
 
                 if (registro_atributo[indice_do_atributo + 4] != NO_MULT)
                     divide_multiplicador();
@@ -311,7 +311,7 @@ namespace Microsoft.Samples.SerialTest
         {
             try
             {
-                temp_double = (double)System.Convert.ToDouble(maskedTextBox_endereco_computador.Text);
+                temp_double = System.Convert.ToDouble(maskedTextBox_endereco_computador.Text);
 
                 if (temp_double < 1 || temp_double > 9999)
                 {
@@ -869,7 +869,7 @@ namespace Microsoft.Samples.SerialTest
             // The low byte goes at ptr_buffer + 1 and the high byte at ptr_buffer, matching the
             // high × 256 + low order used when it is read back.
             programacao_reg[ptr_buffer + 1] = (byte)temp_double;
-            programacao_reg[ptr_buffer] = (byte)(temp_double / (double)256.0);
+            programacao_reg[ptr_buffer] = (byte)(temp_double / 256.0);
         }
 
         /// <summary>
@@ -880,7 +880,7 @@ namespace Microsoft.Samples.SerialTest
         void normaliza_angulo(byte ptr_buffer)
         {
             temp_double -= temp_double % 1;
-            temp_double /= (double)2.0;
+            temp_double /= 2.0;
             temp_float = (float)temp_double;
             convert_data_to_string1(temp_float);
             programacao_reg[ptr_buffer] = (byte)temp_double;
@@ -949,7 +949,7 @@ namespace Microsoft.Samples.SerialTest
 
             // Example: rtc_float 40 with checkBox_degrau_rtc checked gives a divisor of 400, so an
             // entry of 2000 becomes 5.0 before the range check.
-            temp_double /= (double)temp_float;
+            temp_double /= temp_float;
         }
         /// <summary>
         /// Inverse of divide_multiplicador, used for display. It decodes the register at
@@ -1088,7 +1088,7 @@ namespace Microsoft.Samples.SerialTest
                 // Formats 11, 1 and 2 assign temp_float instead of multiplying it, so the ratio
                 // chosen above does not affect them.
                 case 11: // INT8 x 10 (8)
-                    temp_float = (float)((float)(programacao_reg[(int)registro_atributo[indice_do_atributo + 2]]));
+                    temp_float = (float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
                     temp_float *= 10f;
                     convert_data_to_string1(temp_float);
                     break;
@@ -1116,7 +1116,7 @@ namespace Microsoft.Samples.SerialTest
                     temp_float = (float)((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + // parte inteira
                                 (float)((float)programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / 256.0));  // parte fracionaria
                     temp_float *= 2f;
-                    temp_float -= (float)(temp_float % 1f);
+                    temp_float -= temp_float % 1f;
                     // The value is doubled and cut to whole degrees. Only 0 to 30 and 339 to 359
                     // are shown; anything else shows ERRO. Example: bytes 12 and 128 give 12.5 × 2
                     // = 25.
@@ -1137,14 +1137,14 @@ namespace Microsoft.Samples.SerialTest
                     break;
                 case 6: // Seleção Saída_Trip (trip1, trip2, trip3, trip4)
                     // Each nibble is one decimal digit, so 0x23 shows as 2 × 10 + 3 = 23.
-                    temp_float = (float)(((((byte)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]]) >> 4) * 10) +
-                                          (((byte)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0f)));
+                    temp_float = (float)(((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] >> 4) * 10) +
+                                          (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0f));
                     convert_data_to_string1(temp_float);
                     break;
                 case 7:
                     // The byte indexes the speed list 0 to 10; any other value leaves tmp_string
                     // as it was.
-                    switch ((byte)programacao_reg[(int)registro_atributo[indice_do_atributo + 2]])
+                    switch (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]])
                     {
                         case 0:
                             tmp_string = "0.60";

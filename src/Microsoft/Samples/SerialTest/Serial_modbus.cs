@@ -433,7 +433,7 @@ namespace Microsoft.Samples.SerialTest
       if ((type == 16) || (type == 6) || (type == 165) || (type == 5))
         dLength = 6;
       if (type == 3)
-        dLength = (byte)((byte)buffer[startIndex + 2] + 3);
+        dLength = (byte)(buffer[startIndex + 2] + 3);
        if (type == 131)
         dLength = 3;
        if (type == 1) 
@@ -579,8 +579,8 @@ namespace Microsoft.Samples.SerialTest
     public ushort crc;
 
     private const byte NORMAL_RESPONSE = 0x01;
-    private const byte NORMAL_REPORT = (byte)0x80;
-    private const byte ERROR_RESPONSE = (byte)0xC0;
+    private const byte NORMAL_REPORT = 0x80;
+    private const byte ERROR_RESPONSE = 0xC0;
 
     // -----------------------------------------------------------------------
     public XRMPacket(byte type, byte dataLength, byte[] data, ushort crc)
