@@ -1742,7 +1742,7 @@ namespace Microsoft.Samples.SerialTest
             this.comboBox_seleciona_com.Size = new System.Drawing.Size(120, 21);
             this.comboBox_seleciona_com.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_seleciona_com.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.comboBox_seleciona_com_KeyPress);
-            this.comboBox_seleciona_com.SelectedIndexChanged += new System.EventHandler(this.comboBox_seciona_com_SelectedIndexChanged);
+            this.comboBox_seleciona_com.SelectedIndexChanged += new System.EventHandler(this.comboBox_seleciona_com_SelectedIndexChanged);
             // 
             // button_SearchCOM
             // 

@@ -270,7 +270,7 @@ namespace Microsoft.Samples.SerialTest
         /// <summary>
         /// Any open connection is closed after a port change.
         /// </summary>
-        private void comboBox_seciona_com_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void comboBox_seleciona_com_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             portname_string = comboBox_seleciona_com.Text;
             CloseConnection();
@@ -567,7 +567,7 @@ namespace Microsoft.Samples.SerialTest
             maskedTextBox_RTC_RELE.Text = "ERRO";
         }
 
-        private void maskedTextBox_RTC_GS_RELE_erro()
+        private void maskedTextBox_RTC_GS_erro()
         {
             maskedTextBox_RTC_GS.Text = "ERRO";
         }

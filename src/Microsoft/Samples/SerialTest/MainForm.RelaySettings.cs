@@ -246,123 +246,123 @@ namespace Microsoft.Samples.SerialTest
 		//2 - Forçar estado das Coils
 		private void forca_coil32()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 32;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 32;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			// The coil value is FF00 for ON and 0000 for OFF. Byte 5 is always 0.
 			if (checkBox_IPN.Checked) bufferTX[4] = 255;
 			else bufferTX[4] = 0;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void forca_coil34()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 34;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 34;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			if (checkBox_IPF.Checked) bufferTX[4] = 255;
 			else bufferTX[4] = 0;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void forca_coil36()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 36;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 36;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			if (checkBox_51.Checked) bufferTX[4] = 255;
 			else bufferTX[4] = 0;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void forca_coil38()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 38;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 38;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			if (checkBox_50.Checked) bufferTX[4] = 255;
 			else bufferTX[4] = 0;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void forca_coil48()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 48;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 48;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			// This always writes ON, and no path here sends OFF for coil 48.
 			bufferTX[4] = 255;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void forca_coil49()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 5;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 5;
 			byte[] bufferTX = new byte[6];
-			internal_temp_int32 = 49;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 49;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			// This always writes ON, and no path here sends OFF for coil 49.
 			bufferTX[4] = 255;
 			bufferTX[5] = 0;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		//------------------------------------------------------------------------------//
@@ -468,16 +468,16 @@ namespace Microsoft.Samples.SerialTest
 		//7 - Ler prog
 		private void ler_prog1()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			// 35 registers from address 0 are read in one request only when both the type is not
 			// 298 and SelecaoProduto is not "7104T-LE". Otherwise a 4-register block is read.
@@ -485,111 +485,111 @@ namespace Microsoft.Samples.SerialTest
 				bufferTX[5] = 35;
 			else
 				bufferTX[5] = 4;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog2()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 4;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog3()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 4;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog4()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			// Only one register is read at address 12.
 			bufferTX[5] = 1;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog5()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 4;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog6()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 4;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		private void ler_prog7()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 3;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 3;
 			byte[] bufferTX = new byte[6];
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			// Only two registers are read at address 24.
 			bufferTX[5] = 2;
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			modbus.SendReturnData(function, 6, bufferTX);
 		}
 
 		//------------------------------------------------------------------------------//
@@ -691,23 +691,23 @@ namespace Microsoft.Samples.SerialTest
 		//11 - Write prog 6
 		private void write_prog_6()
 		{
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 6;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 6;
 			// The buffer is 270 bytes, but only the first 6 are sent.
 			byte[] bufferTX = new byte[270];
 			timerMain.Enabled = false;
-			internal_char1 = (byte) (modbus.address / 256);
-			internal_char2 = (byte) (modbus.address % 256);
+			add_hi = (byte) (modbus.address / 256);
+			add_lo = (byte) (modbus.address % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			// Register n lives at programacao_reg[2n+3], after the 3-byte reply header. For
 			// example, address 10 copies bytes 23 and 24. Only the low address byte is used, so
 			// addresses above 255 wrap.
-			Array.Copy(programacao_reg, internal_char2 * 2 + 3, bufferTX, 4, 2);
-			modbus.SendReturnData(internal_char3, 6, bufferTX);
+			Array.Copy(programacao_reg, add_lo * 2 + 3, bufferTX, 4, 2);
+			modbus.SendReturnData(function, 6, bufferTX);
 			timerMain.Enabled = true;
 			Cursor.Current = Cursors.Arrow;
             Cursor = Cursors.Arrow;
@@ -728,19 +728,19 @@ namespace Microsoft.Samples.SerialTest
 		//13 - Write prog 16 part1
 		private void write_prog_16_1()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 16;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 16;
 			byte[] bufferTX = new byte[270];
 			timerMain.Enabled = false;
-			internal_temp_int32 = 0;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 0;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 20;
 			bufferTX[6] = 40;
@@ -748,7 +748,7 @@ namespace Microsoft.Samples.SerialTest
 			// byte after the reply header kept at the front.
 			Array.Copy(programacao_reg, 3, bufferTX, 7, 40);
 			// The 47 bytes sent are a 7-byte header plus 40 data bytes.
-			modbus.SendReturnData(internal_char3, 47, bufferTX);
+			modbus.SendReturnData(function, 47, bufferTX);
 			timerMain.Enabled = true;
 			Cursor.Current = Cursors.Arrow;
             Cursor = Cursors.Arrow;
@@ -758,28 +758,28 @@ namespace Microsoft.Samples.SerialTest
 		//14 - Write prog 16 part 2
 		private void write_prog_16_2()
 		{
-			int internal_temp_int32;
-			byte internal_char1 = 0;
-			byte internal_char2 = 0;
-			byte internal_char3 = 16;
+			int add;
+			byte add_hi = 0;
+			byte add_lo = 0;
+			byte function = 16;
 			byte[] bufferTX = new byte[270];
 			timerMain.Enabled = false;
-			internal_temp_int32 = 20;
-			internal_char1 = (byte) (internal_temp_int32 / 256);
-			internal_char2 = (byte) (internal_temp_int32 % 256);
+			add = 20;
+			add_hi = (byte) (add / 256);
+			add_lo = (byte) (add % 256);
 			bufferTX[0] = (byte) rele_address;
-			bufferTX[1] = internal_char3;
-			bufferTX[2] = internal_char1;
-			bufferTX[3] = internal_char2;
+			bufferTX[1] = function;
+			bufferTX[2] = add_hi;
+			bufferTX[3] = add_lo;
 			bufferTX[4] = 0;
 			bufferTX[5] = 15;
 			bufferTX[6] = 30;
 			// The copy starts at programacao_reg[43], which is 20*2 + 3, i.e. register 20. It ends
 			// at byte 72, so parts 1 and 2 together write registers 0 to 34, the same 35 registers
 			// ler_prog1 reads in one request.
-			Array.Copy(programacao_reg, internal_char2 * 2 + 3, bufferTX, 7, 30);
+			Array.Copy(programacao_reg, add_lo * 2 + 3, bufferTX, 7, 30);
 			// The 37 bytes sent are a 7-byte header plus 30 data bytes.
-			modbus.SendReturnData(internal_char3, 37, bufferTX);
+			modbus.SendReturnData(function, 37, bufferTX);
 			timerMain.Enabled = true;
 			Cursor.Current = Cursors.Arrow;
             Cursor = Cursors.Arrow;

@@ -1055,14 +1055,14 @@ namespace Microsoft.Samples.SerialTest
                 if (checkBox_degrau_rtc.Checked == true)
                     temp_double /= NO_MULT;
                 if ((temp_double < registro_atributo[indice_do_atributo + seleciona_1A_5A]) || (temp_double > registro_atributo[indice_do_atributo + seleciona_1A_5A + 1]))
-                    maskedTextBox_RTC_GS_RELE_erro();
+                    maskedTextBox_RTC_GS_erro();
                 else
                     normaliza_programacao_reg();
 
             }
             catch (System.FormatException)
             {
-                maskedTextBox_RTC_GS_RELE_erro();
+                maskedTextBox_RTC_GS_erro();
             }
 
         }
