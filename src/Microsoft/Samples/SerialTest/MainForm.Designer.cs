@@ -505,7 +505,7 @@ namespace Microsoft.Samples.SerialTest
             this.button_ler_arquivo_icone.Text = "";
             this.button_ler_arquivo_icone.Image = global::SerialURP_CP.Properties.Resources.load_1;
             this.button_ler_arquivo_icone.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_ler_arquivo_icone.Click += new System.EventHandler(this.button_ler_arquivo__config_icone_Click);
+            this.button_ler_arquivo_icone.Click += new System.EventHandler(this.button_ler_arquivo_config_icone_Click);
             // 
             // button_gravar_arquivo_icone
             // 

@@ -467,7 +467,7 @@ namespace Microsoft.Samples.SerialTest
         {
             int temp;
             byte endereco_high = 0x00, endereco_low = 0x00;
-            byte function_code_write = 0x03; //Read Holding Registers
+            byte function = 0x03; //Read Holding Registers
             byte[] TxData = new byte[6];
 
             //Identificador do relé
@@ -480,12 +480,12 @@ namespace Microsoft.Samples.SerialTest
             // 0x00/0x88, then a count of 3 registers as 0x00/0x03. The cast keeps only the low 8
             // bits of rele_address.
             TxData[0] = (byte)rele_address;
-            TxData[1] = function_code_write; //READ_HOLDING_REGISTERS_CODE;
+            TxData[1] = function; //READ_HOLDING_REGISTERS_CODE;
             TxData[2] = endereco_high;
             TxData[3] = endereco_low;
             TxData[4] = 0x00;  //Number_of_Points_High   - Hi-order byte of number of words to return
             TxData[5] = 0x03; //Number_of_Points_Low    - Low-order byte of number of words to return
-            modbus.SendReturnData(function_code_write, 6, TxData);
+            modbus.SendReturnData(function, 6, TxData);
 
         }
 

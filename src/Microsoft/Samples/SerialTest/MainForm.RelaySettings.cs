@@ -938,7 +938,7 @@ namespace Microsoft.Samples.SerialTest
 
 		//------------------------------------------------------------------------------//
 		//16 - Ler arquivo de configuração
-		private void button_ler_arquivo__config_icone_Click(Object sender, EventArgs e)
+		private void button_ler_arquivo_config_icone_Click(Object sender, EventArgs e)
 		{
 			ler_arquivo_config_void();
 		}
